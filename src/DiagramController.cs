@@ -21,14 +21,14 @@ namespace SyncfusionMvcApplication3
       node1.OffsetY = 300.0;
       // OffsetX/OffsetY place each shape's center, so with a width of 100 this shape spans x 50 to
       // 150. The second shape spans x 250 to 350, which leaves a 100-pixel gap.
-      diagramModel.Nodes.Add((object) node1);
+      diagramModel.Nodes.Add(node1);
       BasicShape node2 = new BasicShape();
       node2.Name = "node12";
       node2.Width = 100.0;
       node2.Height = 100.0;
       node2.OffsetX = 300.0;
       node2.OffsetY = 300.0;
-      diagramModel.Nodes.Add((object) node2);
+      diagramModel.Nodes.Add(node2);
       diagramModel.EnableContextMenu = true;
       // Names a page script function that the client calls on a menu click. If no such function
       // exists, clicks do nothing.
@@ -36,8 +36,8 @@ namespace SyncfusionMvcApplication3
       diagramModel.SnapSettings.SnapConstraints = SnapConstraints.All;
       // The view reads the model back under the "diagramModel" key, so this key must match the
       // view.
-      this.ViewData["diagramModel"] = (object) diagramModel;
-      return (ActionResult) this.View();
+      ViewData["diagramModel"] = diagramModel;
+      return View();
     }
   }
 }
